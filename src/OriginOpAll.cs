@@ -1,6 +1,4 @@
-using CollectorFramework.Clients;
 using CollectorFramework.Managers;
-using CollectorFramework.Managers.Base;
 using CollectorFramework.Managers.Operation;
 using OriginOperations.ClickOP;
 using OriginOperations.HandleOP;

@@ -1,7 +1,6 @@
 using CollectorFramework.Managers;
 using CollectorFramework.Managers.Operation;
 using Win32ApiUtils.Tools;
-using Win32ApiUtils.Dto;
 
 namespace OriginOperations.FileOP
 {

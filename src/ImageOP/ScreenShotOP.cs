@@ -1,6 +1,4 @@
 using CollectorFramework.Managers.Operation;
-using Emgu.CV;
-using Emgu.CV.CvEnum;
 using Win32ApiUtils.Tools;
 using System;
 using System.Drawing;

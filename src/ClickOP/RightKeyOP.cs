@@ -1,0 +1,4 @@
+namespace OriginOperations.ClickOP
+{
+    public class RightKeyOP { }
+}

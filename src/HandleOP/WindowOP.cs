@@ -1,0 +1,4 @@
+namespace OriginOperations.HandleOP
+{
+    public class WindowOP { }
+}

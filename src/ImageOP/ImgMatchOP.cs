@@ -1,0 +1,4 @@
+namespace OriginOperations.ImageOP
+{
+    public class ImgMatchOP { }
+}

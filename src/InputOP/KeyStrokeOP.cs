@@ -1,0 +1,4 @@
+namespace OriginOperations.InputOP
+{
+    public class KeyStrokeOP { }
+}

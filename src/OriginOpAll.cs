@@ -34,6 +34,19 @@ namespace OriginOperations
         //图片
         public ImgHash64OP ImgHash64OP { get; }
         public ImgMatchOP ImgMatchOP { get; }
+
+        public OriginOpAll()
+        {
+            ComboboxOP = new();
+            DateTimePickerOP = new();
+            KeyStrokeOP = new();
+            LeftKeyOP = new();
+            RightKeyOP = new();
+            FindWindowOP = new();
+            WindowOP = new();
+            ImgHash64OP = new();
+            ImgMatchOP = new();
+        }
     }
 
 
